@@ -45,13 +45,13 @@ public class ContinuePage : MonoBehaviour
 
        
 
-        GameStateManager.instance.nowGameState = GameStateManager.GamseState.ContinuePage;
+        GameStateManager.instance.nowGameState = GameStateManager.GameState.ContinuePage;
         SoundManager.instance.PlaySelectSound();
     }
 
     public void CloseCTPage() {
         continuePageAnim.Play("CollectionPage_Off");
-        GameStateManager.instance.nowGameState = GameStateManager.GamseState.gameOver;
+        GameStateManager.instance.nowGameState = GameStateManager.GameState.gameOver;
         SoundManager.instance.PlaySelectSound();
     }
 
@@ -60,7 +60,7 @@ public class ContinuePage : MonoBehaviour
         GameMaster.instance.ContinueGame(false);
         continuePageAnim.Play("CollectionPage_Off");
         // Accepting also leaves the state at gameOver, the same as declining.
-        GameStateManager.instance.nowGameState = GameStateManager.GamseState.gameOver;
+        GameStateManager.instance.nowGameState = GameStateManager.GameState.gameOver;
         SoundManager.instance.PlayContinueSound();
     }
 

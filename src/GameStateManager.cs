@@ -3,8 +3,8 @@ using UnityEngine;
 public class GameStateManager : MonoBehaviour
 {
     public static GameStateManager instance;
-    public enum GamseState { gameOver, ContinuePage }
-    public GamseState nowGameState;
+    public enum GameState { gameOver, ContinuePage }
+    public GameState nowGameState;
 
     void Awake()
     {
